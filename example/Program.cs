@@ -1,0 +1,13 @@
+using System;
+using TaltaTia;
+
+class Program
+{
+    static void Main(string[] args)
+    {
+        ISDK sdk = new SDK();
+        sdk.onAuthenticationReturn += (sender, e) => Console.WriteLine("onAuthenticationReturn raised");
+        sdk.Init(args[0], args[1]);
+        Console.WriteLine("IsAuthorized: " + sdk.IsAuthorized);
+    }
+}

@@ -6,7 +6,7 @@ class Program
     static void Main(string[] args)
     {
         ISDK sdk = new SDK();
-        sdk.onAuthenticationReturn += (sender, e) => Console.WriteLine("onAuthenticationReturn raised");
+        sdk.onAuthenticationReturn += (sender, e) => Console.WriteLine("onAuthenticationReturn: isAuthorized " + ((abcEventArgs)e).isAuthorized);
         sdk.Init(args[0], args[1]);
         Console.WriteLine("IsAuthorized: " + sdk.IsAuthorized);
     }

@@ -9,7 +9,7 @@ namespace TaltaTia
     {
         void Init(string sdkKey, string sdkSecret);
         /// <summary>
-        /// Raised once the sign-in request is made, not when it completes.
+        /// Raised when the sign-in returns, with its outcome in abcEventArgs.
         /// </summary>
         event EventHandler onAuthenticationReturn;
         bool IsAuthorized { get; }

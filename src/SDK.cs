@@ -19,27 +19,18 @@ namespace TaltaTia
             };
             // Runs once per SDK instance, before any Init call can reach the auth service.
             SDKError err = CZoomSDKeDotNetWrap.Instance.Initialize(initParam);
+            CallBacks callBacks = new CallBacks(this);
+            CZoomSDKeDotNetWrap.Instance.GetAuthServiceWrap().Add_CB_onAuthenticationReturn(callBacks.onAuthenticationReturn);
         }
 
         public void Init(string sdkKey, string sdkSecret)
         {
-            // Each Init call creates a new callback holder and registers it again with the auth
-            // service.
-            CallBacks callBacks = new CallBacks(this);
-            CZoomSDKeDotNetWrap.Instance.GetAuthServiceWrap().Add_CB_onAuthenticationReturn(callBacks.onAuthenticationReturn);
             AuthParam auth = new AuthParam
             {
                 appKey = sdkKey,
                 appSecret = sdkSecret
             };
             CZoomSDKeDotNetWrap.Instance.GetAuthServiceWrap().SDKAuth(auth);
-            EventHandler handler = onAuthenticationReturn;
-            if (handler != null)
-            {
-                // Raised right after SDKAuth is called, so it signals that sign-in was requested,
-                // not its outcome; IsAuthorized changes only when the SDK's callback runs.
-                handler(new object(), new EventArgs());
-            }
         }
 
         public bool IsAuthorized {
@@ -66,6 +57,11 @@ namespace TaltaTia
                 else
                 {
                     sdk.IsAuthorized = false;
+                }
+                EventHandler handler = sdk.onAuthenticationReturn;
+                if (handler != null)
+                {
+                    handler(sdk, new abcEventArgs { isAuthorized = sdk.IsAuthorized });
                 }
             }
         }

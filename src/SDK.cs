@@ -19,6 +19,10 @@ namespace TaltaTia
             };
             // Runs once per SDK instance, before any Init call can reach the auth service.
             SDKError err = CZoomSDKeDotNetWrap.Instance.Initialize(initParam);
+            if (err != SDKError.SDKERR_SUCCESS)
+            {
+                throw new InvalidOperationException("Zoom SDK Initialize failed: " + err);
+            }
             CallBacks callBacks = new CallBacks(this);
             CZoomSDKeDotNetWrap.Instance.GetAuthServiceWrap().Add_CB_onAuthenticationReturn(callBacks.onAuthenticationReturn);
         }
@@ -30,7 +34,12 @@ namespace TaltaTia
                 appKey = sdkKey,
                 appSecret = sdkSecret
             };
-            CZoomSDKeDotNetWrap.Instance.GetAuthServiceWrap().SDKAuth(auth);
+            if (CZoomSDKeDotNetWrap.Instance.GetAuthServiceWrap().SDKAuth(auth) != SDKError.SDKERR_SUCCESS)
+            {
+                // Refused at once: no callback follows, so report the failed sign-in here.
+                IsAuthorized = false;
+                onAuthenticationReturn?.Invoke(this, new abcEventArgs { isAuthorized = false });
+            }
         }
 
         public bool IsAuthorized {

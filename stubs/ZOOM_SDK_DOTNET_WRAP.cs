@@ -4,9 +4,9 @@ using System;
 
 namespace ZOOM_SDK_DOTNET_WRAP
 {
-    public enum SDKError { SDKERR_SUCCESS }
+    public enum SDKError { SDKERR_SUCCESS, SDKERR_INVALID_PARAMETER }
 
-    public enum AuthResult { AUTHRET_SUCCESS, AUTHRET_KEYORSECRETEMPTY }
+    public enum AuthResult { AUTHRET_SUCCESS }
 
     public class InitParam
     {
@@ -44,13 +44,15 @@ namespace ZOOM_SDK_DOTNET_WRAP
             callbacks += callback;
         }
 
-        // Success when both key and secret are non-empty; every added callback is told the result.
-        public void SDKAuth(AuthParam auth)
+        // Refuses the request at once when the key or the secret is empty; else every added callback is told of success.
+        public SDKError SDKAuth(AuthParam auth)
         {
-            AuthResult ret = string.IsNullOrEmpty(auth.appKey) || string.IsNullOrEmpty(auth.appSecret)
-                ? AuthResult.AUTHRET_KEYORSECRETEMPTY
-                : AuthResult.AUTHRET_SUCCESS;
-            callbacks?.Invoke(ret);
+            if (string.IsNullOrEmpty(auth.appKey) || string.IsNullOrEmpty(auth.appSecret))
+            {
+                return SDKError.SDKERR_INVALID_PARAMETER;
+            }
+            callbacks?.Invoke(AuthResult.AUTHRET_SUCCESS);
+            return SDKError.SDKERR_SUCCESS;
         }
     }
 }

@@ -67,11 +67,7 @@ namespace TaltaTia
                 {
                     sdk.IsAuthorized = false;
                 }
-                EventHandler handler = sdk.onAuthenticationReturn;
-                if (handler != null)
-                {
-                    handler(sdk, new abcEventArgs { isAuthorized = sdk.IsAuthorized });
-                }
+                sdk.onAuthenticationReturn?.Invoke(sdk, new abcEventArgs { isAuthorized = sdk.IsAuthorized });
             }
         }
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TaltaTia;
 using Xunit;
 
 namespace TaltaTia.Tests
